@@ -4411,4 +4411,15 @@ public partial class pubvar {
 		// myint, because slots at or above it still hold stale, unfiltered data.
 		myint = tmp ;
 	}
+
+	// Copies the seven fields of entry i of mydic2 into slot j of mydic.
+	void copyDict2Dict(int i, int j){
+		mydic.wid [j] = mydic2.wid [i];
+		mydic.engword [j] = mydic2.engword [i];
+		mydic.chnword [j] = mydic2.chnword [i];
+		mydic.fn [j] = mydic2.fn [i];
+		mydic.avoiditems [j] = mydic2.avoiditems [i];
+		mydic.rankx [j] = mydic2.rankx [i];
+		mydic.preferitems [j] = mydic2.preferitems [i];
+	}
 }

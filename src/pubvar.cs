@@ -262,10 +262,19 @@ public partial class pubvar
         public string[] chStr;
         public bool[] xSelected;
         public int[] xLearned;
+        public int[] wid;
+        public string[] engword;
+        public string[] chnword;
+        public string[] fn;
+        public string[] avoiditems;
+        public int[] rankx;
+        public string[] preferitems;
         public dicwords(int[] xgrade, int[] xspellLevel,
                       string[] myNo, string[] wrds, string[] chCN,
                        string[] symBeeStr, string[] chStr,
-                       bool[] xSelected, int[] xLearned)
+                       bool[] xSelected, int[] xLearned,
+                       int[] wid, string[] engword, string[] chnword, string[] fn,
+                       string[] avoiditems, int[] rankx, string[] preferitems)
         {
             this.xgrade = xgrade;
             this.xspellLevel = xspellLevel;
@@ -276,16 +285,25 @@ public partial class pubvar
             this.chStr = chStr;
             this.xSelected = xSelected;
             this.xLearned = xLearned;
+            this.wid = wid;
+            this.engword = engword;
+            this.chnword = chnword;
+            this.fn = fn;
+            this.avoiditems = avoiditems;
+            this.rankx = rankx;
+            this.preferitems = preferitems;
         }
     }
     /// <summary>
-    /// mydic and mydic2 each get their own nine arrays, all myint long, so filling one leaves the
+    /// mydic and mydic2 each get their own sixteen arrays, all myint long, so filling one leaves the
     /// other untouched.
     /// </summary>
     public static dicwords mydic = new dicwords(new int[myint],new int[myint], new string[myint], new string[myint], new string[myint], new string[myint],
-            new string[myint],new bool[myint], new int[myint]);
+            new string[myint],new bool[myint], new int[myint],
+            new int[myint], new string[myint], new string[myint], new string[myint], new string[myint], new int[myint], new string[myint]);
     public static dicwords mydic2 = new dicwords(new int[myint], new int[myint], new string[myint], new string[myint], new string[myint],
-          new string[myint], new string[myint], new bool[myint], new int[myint]);
+          new string[myint], new string[myint], new bool[myint], new int[myint],
+          new int[myint], new string[myint], new string[myint], new string[myint], new string[myint], new int[myint], new string[myint]);
 
     /// <summary>
     /// The same sharing rule as dicwords applies: every copy of a pickeditems refers to the same
