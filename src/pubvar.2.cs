@@ -17,8 +17,8 @@ public partial class pubvar {
 		// count, the loop below would scan only part of the table.
 		myint = myinttmp ;
 
-		// Entries are numbered from 1 and wid equals the index, but this method never writes index
-		// 0. The filter loop starts at i = 0, so slot 0 is checked with whatever it already holds.
+		// Entries are numbered from 1 and wid equals the index; this method never writes index 0,
+		// and the filter loop starts at i = 1, so slot 0 is never checked or kept.
 		mydic2.wid [1] = 1;
 		mydic2.engword [1] = "catalyst" ;
 		mydic2.chnword [1] ="(n.)觸媒；催化劑" ;
@@ -4376,9 +4376,9 @@ public partial class pubvar {
 		mydic2.preferitems [542] = "";
 
 		// Single pass that keeps only matching entries in their original order. Source index i and
-		// destination tmp are passed to copyDict2Dict. Example: if entries 0 to 2 all match, they
-		// are copied 0→0, 1→1, 2→2, and tmp ends at 3.
-		for (int i = 0; i < myint; i++) 
+		// destination tmp are passed to copyDict2Dict. Example: if entries 1 to 3 all match, they
+		// are copied 1→0, 2→1, 3→2, and tmp ends at 3.
+		for (int i = 1; i < myint; i++) 
 		{
 			// x selects the difficulty level. A value outside 0 to 4 matches no case, so nothing
 			// is kept and myint becomes 0.
@@ -4400,7 +4400,7 @@ public partial class pubvar {
 				if (mydic2.rankx [i] == 2 )
 					copyDict2Dict (i,tmp++);
 				break;
-			// Level 0 keeps every entry in range without checking rank, including slot 0.
+			// Level 0 keeps every entry in range without checking rank.
 			case 0:
 					copyDict2Dict (i,tmp++);
 				break;

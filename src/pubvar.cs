@@ -485,7 +485,7 @@ public partial class pubvar
     public static bool WantToLogut = false;
 
     // 字根資料庫是否只使用部份
-    static public int myinttmp = 0;//充當比較值
+    static public int myinttmp = myint;//充當比較值
     static public int CutDict = 0;
     //0: use all dict
     //1: use dict with limited rows
