@@ -771,7 +771,7 @@ public partial class pubvar {
 		mydic2.fn[93] = "lattice" ; 
 		mydic2.avoiditems[93] = "" ;
 		mydic2.rankx [93] = 1;
-		mydic2.preferitems [93] = "lattice,crystal";
+		mydic2.preferitems [93] = "crystal";
 
 		mydic2.wid [94] = 94;
 		mydic2.engword [94] = "photocatalyst" ;
@@ -2774,9 +2774,7 @@ public partial class pubvar {
 		mydic2.fn[343] = "aqua" ; 
 		mydic2.avoiditems[343] = "" ;
 		mydic2.rankx [343] = 1;
-		// This string ends in a comma. If it is split on commas, that produces one empty trailing
-		// item.
-		mydic2.preferitems [343] = "hydrolysis,";
+		mydic2.preferitems [343] = "hydrolysis";
 
 		mydic2.wid [344] = 344;
 		mydic2.engword [344] = "cyclopropane" ;

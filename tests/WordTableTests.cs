@@ -31,6 +31,21 @@ public class WordTableTests
     }
 
     [Fact]
+    public void RelatedWordListsNameOnlyOtherWords()
+    {
+        new pubvar().initMydic(0);
+
+        for (int k = 0; k < pubvar.myint; k++)
+            foreach (string list in new[] { pubvar.mydic.avoiditems[k], pubvar.mydic.preferitems[k] })
+                if (list != "")
+                    foreach (string name in list.Split(','))
+                    {
+                        Assert.NotEqual("", name);
+                        Assert.NotEqual(pubvar.mydic.engword[k], name);
+                    }
+    }
+
+    [Fact]
     public void OtherLevelsKeepNothingSinceEveryRankIsOne()
     {
         foreach (int level in new[] { 1, 2, 3, 4, 5, -1 })
