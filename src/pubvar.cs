@@ -456,13 +456,13 @@ public partial class pubvar
 
     static public string SetAutoAuthURL = serverBaseAddr + "/testing/AutoAuth2019a.php";
 
-    public static Color myBlue = new Color32((byte)7, (byte)84, (byte)112, (byte)255);
-    public static Color mycolor2 = new Color32((byte)1, (byte)121, (byte)209, (byte)255);
-    public static Color mycolor3 = new Color32((byte)2, (byte)2, (byte)2, (byte)255);
-    public static Color mycolor4 = new Color32((byte)82, (byte)82, (byte)82, (byte)255);
-    public static Color mycolor5 = new Color32((byte)163, (byte)54, (byte)0, (byte)255);
-    public static Color mycolor6 = new Color32((byte)7, (byte)7, (byte)7, (byte)255);
-    public static Color mycolor7 = new Color32((byte)170, (byte)227, (byte)227, (byte)255);
+    public static Color myBlue = new Color32(7, 84, 112, 255);
+    public static Color mycolor2 = new Color32(1, 121, 209, 255);
+    public static Color mycolor3 = new Color32(2, 2, 2, 255);
+    public static Color mycolor4 = new Color32(82, 82, 82, 255);
+    public static Color mycolor5 = new Color32(163, 54, 0, 255);
+    public static Color mycolor6 = new Color32(7, 7, 7, 255);
+    public static Color mycolor7 = new Color32(170, 227, 227, 255);
 
     public static Texture2D aa1;
     public static Texture2D aa2;
