@@ -12,7 +12,7 @@ public partial class pubvar {
 
 		// Next free destination slot for kept entries. Because it only ever increases and never
 		// passes i, compaction reads each entry before anything can overwrite it.
-		int tmp = 0  ;
+		int kept = 0  ;
 		// Resets the loop bound before filtering. If it were left at a previous call's filtered
 		// count, the loop below would scan only part of the table.
 		myint = myinttmp ;
@@ -4374,8 +4374,8 @@ public partial class pubvar {
 		mydic2.preferitems [542] = "";
 
 		// Single pass that keeps only matching entries in their original order. Source index i and
-		// destination tmp are passed to copyDict2Dict. Example: if entries 1 to 3 all match, they
-		// are copied 1→0, 2→1, 3→2, and tmp ends at 3.
+		// destination kept are passed to copyDict2Dict. Example: if entries 1 to 3 all match, they
+		// are copied 1→0, 2→1, 3→2, and kept ends at 3.
 		for (int i = 1; i < myint; i++) 
 		{
 			// x selects the difficulty level. A value outside 0 to 4 matches no case, so nothing
@@ -4383,31 +4383,31 @@ public partial class pubvar {
 			switch (x) {
 			case 4:
 				if (mydic2.rankx [i] == 20)
-					copyDict2Dict (i,tmp++);
+					copyDict2Dict (i,kept++);
 				break;			
 			case 3:
 				if (mydic2.rankx [i] == 10)
-					copyDict2Dict (i,tmp++);
+					copyDict2Dict (i,kept++);
 				break;
 			case 2:
 				// Level 2 accepts a band of three ranks rather than a single value.
 				if (mydic2.rankx [i] == 7 || mydic2.rankx [i] == 8 || mydic2.rankx [i] == 9)
-					copyDict2Dict (i,tmp++);
+					copyDict2Dict (i,kept++);
 				break;
 			case 1:
 				if (mydic2.rankx [i] == 2 )
-					copyDict2Dict (i,tmp++);
+					copyDict2Dict (i,kept++);
 				break;
 			// Level 0 keeps every entry in range without checking rank.
 			case 0:
-					copyDict2Dict (i,tmp++);
+					copyDict2Dict (i,kept++);
 				break;
 			
 			}
 		}
 		// Shrinks the active count to the number kept. Later code should read only indices below
 		// myint, because slots at or above it still hold stale, unfiltered data.
-		myint = tmp ;
+		myint = kept ;
 	}
 
 	// Copies the seven fields of entry i of mydic2 into slot j of mydic.
